@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CursedFolderAndFileCreator
+{
+    public partial class App : Application
+    {
+    }
+}
